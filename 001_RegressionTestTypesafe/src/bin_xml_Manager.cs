@@ -123,7 +123,7 @@ public class bin_xml_Manager : BusinessObjectManager
     }
 
     /// <summary>
-    /// Only node1 is sent; the copy comes back under the _node tag of copynodereturn.
+    /// Only node1 is sent; the copy comes back as node2, read through getNode2 of copynodereturn.
     /// </summary>
     public copynodereturn copynode(System.Xml.XmlDocument p_node1)
     {

@@ -12,7 +12,7 @@ using OpenWorld.Adapter.Util;
 // Typesafe BO
 
 [ClassInterface(ClassInterfaceType.AutoDual)]
-public class copynodereturn : BusinessObject
+public partial class copynodereturn : BusinessObject
 {
   // This class corresponds to the return message from the execution
   // of the copynode function.
@@ -23,7 +23,7 @@ public class copynodereturn : BusinessObject
 	/// </summary>
 	static private string _TYPE_NAME = Type.GetType("RegressionTest.Typesafe.copynodereturn").AssemblyQualifiedName;
 	/// <summary>
-	/// The reply's node member uses the _node tag, not node2 as in the call spec.
+	/// copynode's reply brings its OUT parameter under the node2 tag (copynodereturn.2.cs).
 	/// </summary>
 	static private string TAG__node = "_node";
 	static private string TAG_copynode = "copynode";
@@ -92,7 +92,8 @@ public class copynodereturn : BusinessObject
 		BusinessObject.registerTagName(_TYPE_NAME, TAG__node, m__node, -1, -1);
         m_copynode = 1;
 		BusinessObject.registerTagName(_TYPE_NAME, TAG_copynode, m_copynode, -1, -1);
-        s_memberCount = 2;
+		BusinessObject.registerTagName(_TYPE_NAME, TAG_node2, m_node2, -1, -1);
+        s_memberCount = 3;
 		s_vectorCount = 0;
 		s_typeCount = 0;
 		// No nested records, so the dependency array is empty.
