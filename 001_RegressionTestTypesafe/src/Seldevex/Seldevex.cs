@@ -291,7 +291,7 @@ namespace Seldevex
 		  System.Console.WriteLine("  1st argument = Backend component name");
 		  System.Console.WriteLine("        example : \"cn=MQSeries test,o=galdera.com\"");
 		  System.Console.WriteLine("");
-		  System.Console.WriteLine(" [2nd argument = test case no (default = 1)]" );
+		  System.Console.WriteLine(" [2nd argument = test case no (default = 4)]" );
 		  System.Console.WriteLine("");
       System.Console.WriteLine(" [3rd argument = number of test loops (default = 1)]" );
       System.Console.WriteLine("");
