@@ -116,14 +116,6 @@ public class FunctionManager : BusinessObjectManager
 	static GalderaDllCallSpec s_bdc_dllexit = spec("dllexit", null, "dllexitreturn");
 
 	/// <summary>
-	/// Sends the arguments and returns the reply, null when there is none.
-	/// </summary>
-	BusinessObject call(GalderaDllCallSpec spec, String[] scalarParameters, params BusinessObject[] vectorParameters)
-	{
-		return galderaDllCallBusinessObject(spec, scalarParameters, vectorParameters);
-	}
-
-	/// <summary>
 	/// Typed arguments go out as invariant-culture text that reads back exactly.
 	/// </summary>
 	static String[] text(IFormattable value, String format)
@@ -133,127 +125,127 @@ public class FunctionManager : BusinessObjectManager
 
 	public copyintreturn copyint(int p_int1)
 	{
-		BusinessObject businessObject = call(s_bdc_copyint, text(p_int1, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copyint, text(p_int1, null), new BusinessObject[0]);
 		return businessObject == null ? null : new copyintreturn(businessObject);
 	}
 
 	public copylongreturn copylong(int p_long1)
 	{
-		BusinessObject businessObject = call(s_bdc_copylong, text(p_long1, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copylong, text(p_long1, null), new BusinessObject[0]);
 		return businessObject == null ? null : new copylongreturn(businessObject);
 	}
 
 	public copyshortreturn copyshort(short p_short1)
 	{
-		BusinessObject businessObject = call(s_bdc_copyshort, text(p_short1, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copyshort, text(p_short1, null), new BusinessObject[0]);
 		return businessObject == null ? null : new copyshortreturn(businessObject);
 	}
 
 	public copybytereturn copybyte(sbyte p_byte1)
 	{
-		BusinessObject businessObject = call(s_bdc_copybyte, text(p_byte1, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copybyte, text(p_byte1, null), new BusinessObject[0]);
 		return businessObject == null ? null : new copybytereturn(businessObject);
 	}
 
 	public copycharreturn copychar(char p_char1)
 	{
-		BusinessObject businessObject = call(s_bdc_copychar, new String[] { p_char1.ToString() });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copychar, new String[] { p_char1.ToString() }, new BusinessObject[0]);
 		return businessObject == null ? null : new copycharreturn(businessObject);
 	}
 
 	public copybooleanreturn copyboolean(bool p_boolean1)
 	{
-		BusinessObject businessObject = call(s_bdc_copyboolean, new String[] { p_boolean1 ? "true" : "false" });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copyboolean, new String[] { p_boolean1 ? "true" : "false" }, new BusinessObject[0]);
 		return businessObject == null ? null : new copybooleanreturn(businessObject);
 	}
 
 	public copyfloatreturn copyfloat(float p_float1)
 	{
-		BusinessObject businessObject = call(s_bdc_copyfloat, text(p_float1, "R"));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copyfloat, text(p_float1, "R"), new BusinessObject[0]);
 		return businessObject == null ? null : new copyfloatreturn(businessObject);
 	}
 
 	public copydoublereturn copydouble(double p_double1)
 	{
-		BusinessObject businessObject = call(s_bdc_copydouble, text(p_double1, "R"));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copydouble, text(p_double1, "R"), new BusinessObject[0]);
 		return businessObject == null ? null : new copydoublereturn(businessObject);
 	}
 
 	public copydatereturn copydate(String p_date1)
 	{
-		BusinessObject businessObject = call(s_bdc_copydate, new String[] { p_date1 });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copydate, new String[] { p_date1 }, new BusinessObject[0]);
 		return businessObject == null ? null : new copydatereturn(businessObject);
 	}
 
 	public copydatetimereturn copydatetime(DateTime p_datetime1)
 	{
-		BusinessObject businessObject = call(s_bdc_copydatetime, text(p_datetime1, "o"));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copydatetime, text(p_datetime1, "o"), new BusinessObject[0]);
 		return businessObject == null ? null : new copydatetimereturn(businessObject);
 	}
 
 	public copystringreturn copystring(String p_string1)
 	{
-		BusinessObject businessObject = call(s_bdc_copystring, new String[] { p_string1 });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copystring, new String[] { p_string1 }, new BusinessObject[0]);
 		return businessObject == null ? null : new copystringreturn(businessObject);
 	}
 
 	public intreturninoutreturn intreturninout(int p__int)
 	{
-		BusinessObject businessObject = call(s_bdc_intreturninout, text(p__int, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_intreturninout, text(p__int, null), new BusinessObject[0]);
 		return businessObject == null ? null : new intreturninoutreturn(businessObject);
 	}
 
 	public longreturninoutreturn longreturninout(int p__long)
 	{
-		BusinessObject businessObject = call(s_bdc_longreturninout, text(p__long, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_longreturninout, text(p__long, null), new BusinessObject[0]);
 		return businessObject == null ? null : new longreturninoutreturn(businessObject);
 	}
 
 	public bytereturninoutreturn bytereturninout(sbyte p__byte)
 	{
-		BusinessObject businessObject = call(s_bdc_bytereturninout, text(p__byte, null));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_bytereturninout, text(p__byte, null), new BusinessObject[0]);
 		return businessObject == null ? null : new bytereturninoutreturn(businessObject);
 	}
 
 	public charreturninoutreturn charreturninout(char p__char)
 	{
-		BusinessObject businessObject = call(s_bdc_charreturninout, new String[] { p__char.ToString() });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_charreturninout, new String[] { p__char.ToString() }, new BusinessObject[0]);
 		return businessObject == null ? null : new charreturninoutreturn(businessObject);
 	}
 
 	public booleanreturninoutreturn booleanreturninout(bool p__boolean)
 	{
-		BusinessObject businessObject = call(s_bdc_booleanreturninout, new String[] { p__boolean ? "true" : "false" });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_booleanreturninout, new String[] { p__boolean ? "true" : "false" }, new BusinessObject[0]);
 		return businessObject == null ? null : new booleanreturninoutreturn(businessObject);
 	}
 
 	public floatreturninoutreturn floatreturninout(float p__float)
 	{
-		BusinessObject businessObject = call(s_bdc_floatreturninout, text(p__float, "R"));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_floatreturninout, text(p__float, "R"), new BusinessObject[0]);
 		return businessObject == null ? null : new floatreturninoutreturn(businessObject);
 	}
 
 	public doublereturninoutreturn doublereturninout(double p__double)
 	{
-		BusinessObject businessObject = call(s_bdc_doublereturninout, text(p__double, "R"));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_doublereturninout, text(p__double, "R"), new BusinessObject[0]);
 		return businessObject == null ? null : new doublereturninoutreturn(businessObject);
 	}
 
 	public datereturninoutreturn datereturninout(String p__date)
 	{
-		BusinessObject businessObject = call(s_bdc_datereturninout, new String[] { p__date });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_datereturninout, new String[] { p__date }, new BusinessObject[0]);
 		return businessObject == null ? null : new datereturninoutreturn(businessObject);
 	}
 
 	public datetimereturninoutreturn datetimereturninout(DateTime p__datetime)
 	{
-		BusinessObject businessObject = call(s_bdc_datetimereturninout, text(p__datetime, "o"));
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_datetimereturninout, text(p__datetime, "o"), new BusinessObject[0]);
 		return businessObject == null ? null : new datetimereturninoutreturn(businessObject);
 	}
 
 	public stringreturninoutreturn stringreturninout(String p__string)
 	{
-		BusinessObject businessObject = call(s_bdc_stringreturninout, new String[] { p__string });
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_stringreturninout, new String[] { p__string }, new BusinessObject[0]);
 		return businessObject == null ? null : new stringreturninoutreturn(businessObject);
 	}
 
@@ -262,19 +254,19 @@ public class FunctionManager : BusinessObjectManager
 	/// </summary>
 	public copyarraystructreturn copyarraystruct(arr_struct1 p_arr_struct1)
 	{
-		BusinessObject businessObject = call(s_bdc_copyarraystruct, new String[0], p_arr_struct1);
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_copyarraystruct, new String[0], new BusinessObject[] { p_arr_struct1 });
 		return businessObject == null ? null : new copyarraystructreturn(businessObject);
 	}
 
 	public datatypestestinoutreturn datatypestestinout(datatypestest2 p_datatypestest2)
 	{
-		BusinessObject businessObject = call(s_bdc_datatypestestinout, new String[0], p_datatypestest2);
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_datatypestestinout, new String[0], new BusinessObject[] { p_datatypestest2 });
 		return businessObject == null ? null : new datatypestestinoutreturn(businessObject);
 	}
 
 	public dllexitreturn dllexit()
 	{
-		BusinessObject businessObject = call(s_bdc_dllexit, new String[0]);
+		BusinessObject businessObject = galderaDllCallBusinessObject(s_bdc_dllexit, new String[0], new BusinessObject[0]);
 		return businessObject == null ? null : new dllexitreturn(businessObject);
 	}
 }

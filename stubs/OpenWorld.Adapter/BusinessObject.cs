@@ -28,7 +28,6 @@ namespace OpenWorld.Adapter.Boi
         }
 
         private static readonly Dictionary<string, TypeInfo> s_types = new Dictionary<string, TypeInfo>();
-        private static readonly Dictionary<string, Type> s_names = new Dictionary<string, Type>();
 
         internal readonly Data m_data;
 
@@ -54,23 +53,14 @@ namespace OpenWorld.Adapter.Boi
             }
         }
 
-        /// <summary>The type registered under a tag or class name, null when none is.</summary>
-        internal static Type TypeNamed(string name)
-        {
-            lock (s_types)
-                return s_names.TryGetValue(name, out Type type) ? type : null;
-        }
-
         internal static string TagOf(BusinessObject bo)
         {
             return bo.m_data.Info.Tag;
         }
 
+        /// <summary>Nothing is looked up by name: replies are read through the registered element types.</summary>
         public static void setNames(Type type, string[] names)
         {
-            lock (s_types)
-                foreach (string name in names)
-                    s_names[name] = type;
         }
 
         public static void setDependencies(Type type, Type[] dependencies)
@@ -250,9 +240,7 @@ namespace OpenWorld.Adapter.Boi
         /// <summary>A new object of type target (or bo's own type) holding bo's values, copied by tag.</summary>
         internal static BusinessObject CopyAs(BusinessObject bo, Type target)
         {
-            BusinessObject copy = target != null ? (BusinessObject)Activator.CreateInstance(target) : new BusinessObject(bo);
-            if (target == null)
-                return copy;
+            BusinessObject copy = (BusinessObject)Activator.CreateInstance(target ?? bo.GetType());
             foreach (KeyValuePair<string, object> member in bo.ByTag())
                 copy.SetByTag(member.Key, member.Value);
             foreach (KeyValuePair<string, object> attribute in bo.m_data.Attributes)

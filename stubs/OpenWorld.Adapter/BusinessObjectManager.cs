@@ -68,7 +68,6 @@ namespace OpenWorld.Adapter.Boi
             if (string.IsNullOrEmpty(backend))
                 throw new BoiException("No backend component name given");
             getBusinessObjectTypes();
-            close();
             lock (s_sessions)
             {
                 string key = backend + "\n" + user;
@@ -118,11 +117,10 @@ namespace OpenWorld.Adapter.Boi
             Queue(() => session.Backend.Delete(bo));
         }
 
-        /// <summary>Sends the session's pending work; what failed is reported after the rest has run.</summary>
+        /// <summary>Sends the session's pending work, in the order it was queued.</summary>
         public void synchronize()
         {
             Session session = Current();
-            BoiException error = null;
             lock (session.Backend.Lock)
             {
                 List<Action> pending = session.Pending.Select(p => p.Value).ToList();
@@ -130,13 +128,8 @@ namespace OpenWorld.Adapter.Boi
                 foreach (BusinessObjectManager manager in session.Managers)
                     manager.m_results = new List<BusinessObject>();
                 foreach (Action action in pending)
-                {
-                    try { action(); }
-                    catch (BoiException e) { error = error ?? e; }
-                }
+                    action();
             }
-            if (error != null)
-                throw error;
         }
 
         /// <summary>What this manager's queued queries returned at the last synchronize.</summary>

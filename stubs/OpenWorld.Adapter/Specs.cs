@@ -16,7 +16,7 @@ namespace OpenWorld.Adapter.Boi
     /// <summary>One server function of a DLL, its return type code and the class its reply is read into.</summary>
     public class GalderaDllCallSpec
     {
-        internal readonly string Dll, Function, ReturnType, ResultName;
+        internal readonly string Dll, Function, ResultName;
         internal readonly Type ReturnClass;
         internal GalderaDllCallParameterSpec[] Parameters = new GalderaDllCallParameterSpec[0];
 
@@ -24,7 +24,6 @@ namespace OpenWorld.Adapter.Boi
         {
             Dll = dll;
             Function = function;
-            ReturnType = returnType;
             ResultName = resultName;
             ReturnClass = returnClass;
         }
