@@ -42,8 +42,6 @@ namespace OpenWorld.Adapter.Util
                 case byte[] bytes: return ByteArray2String(bytes);
                 case DateTime date: return date.ToString("o", CultureInfo.InvariantCulture);
                 case bool b: return b ? "true" : "false";
-                case float f: return f.ToString("R", CultureInfo.InvariantCulture);
-                case double d: return d.ToString("R", CultureInfo.InvariantCulture);
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 default: return value.ToString();
             }

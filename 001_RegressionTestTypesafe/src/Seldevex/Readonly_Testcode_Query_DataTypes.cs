@@ -30,8 +30,7 @@ namespace Seldevex
         public static void test_DataTypes()
         {
             Testutils.run("Read-only DataTypes: show, list, addShow and addList", () => {
-                DataTypesManager manager = new DataTypesManager();
-                manager.initialize(Seldevex.server_comp);
+                DataTypesManager manager = Testutils.open(new DataTypesManager());
                 int count = checkRows(manager.list(0, Int32.MaxValue));
                 if (count == 0)
                 {

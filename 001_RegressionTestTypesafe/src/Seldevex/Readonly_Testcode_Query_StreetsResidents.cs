@@ -48,12 +48,6 @@ namespace Seldevex
             return count;
         }
 
-        static T open<T>(T manager) where T : OpenWorld.Adapter.Boi.BusinessObjectManager
-        {
-            manager.initialize(Seldevex.server_comp);
-            return manager;
-        }
-
         /// <summary>False, after marking the test skipped, when the table has no rows.</summary>
         static bool filled(int rows, String test)
         {
@@ -68,8 +62,8 @@ namespace Seldevex
         public static void test_StreetsAndResidents()
         {
             Testutils.run("Read-only streets and residents: show and list", () => {
-                StreetsManager streets = open(new StreetsManager());
-                ResidentsManager residents = open(new ResidentsManager());
+                StreetsManager streets = Testutils.open(new StreetsManager());
+                ResidentsManager residents = Testutils.open(new ResidentsManager());
                 int count = checkStreets(streets.list(0, Int32.MaxValue));
                 if (filled(count, "Read-only streets and residents"))
                 {
@@ -91,8 +85,8 @@ namespace Seldevex
         public static void test_strAndResGetAssociated()
         {
             Testutils.run("Streets and residents: associated data", () => {
-                StreetsManager streets = open(new StreetsManager());
-                ResidentsManager residents = open(new ResidentsManager());
+                StreetsManager streets = Testutils.open(new StreetsManager());
+                ResidentsManager residents = Testutils.open(new ResidentsManager());
                 int count = 0;
                 for (ResidentsIterator e = residents.list(0, Int32.MaxValue); e.hasMoreElements(); count++)
                 {
@@ -112,8 +106,8 @@ namespace Seldevex
         public static void test_strAndResGetAggregated()
         {
             Testutils.run("Streets and residents: aggregated data", () => {
-                StreetsManager streets = open(new StreetsManager());
-                ResidentsManager residents = open(new ResidentsManager());
+                StreetsManager streets = Testutils.open(new StreetsManager());
+                ResidentsManager residents = Testutils.open(new ResidentsManager());
                 Dictionary<int, int> perStreet = new Dictionary<int, int>();
                 for (ResidentsIterator e = residents.list(0, Int32.MaxValue); e.hasMoreElements(); )
                 {

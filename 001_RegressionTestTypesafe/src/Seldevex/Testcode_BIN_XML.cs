@@ -12,8 +12,7 @@ namespace Seldevex
         public static void test_BIN_XML_Datatype()
         {
             Testutils.run("Binary and XMLNode datatypes", () => {
-                bin_xml_Manager manager = new bin_xml_Manager();
-                manager.initialize(Seldevex.server_comp);
+                bin_xml_Manager manager = Testutils.open(new bin_xml_Manager());
                 byte[] bytes = Testcode_Function.pattern(300);
                 XmlDocument node = new XmlDocument();
                 node.LoadXml("<order id='7'><item count='2'>Fivelingo &amp; more</item><empty/></order>");

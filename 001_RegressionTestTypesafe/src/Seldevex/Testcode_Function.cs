@@ -14,20 +14,6 @@ namespace Seldevex
         /// <summary>Rows that the functionality test leaves in tmboa120 and streets in tmboa100.</summary>
         public const int FILL_COUNT = 10;
 
-        static seldeVexManager openTables()
-        {
-            seldeVexManager manager = new seldeVexManager();
-            manager.initialize(Seldevex.server_comp);
-            return manager;
-        }
-
-        static FunctionManager openFunctions()
-        {
-            FunctionManager manager = new FunctionManager();
-            manager.initialize(Seldevex.server_comp);
-            return manager;
-        }
-
         /// <summary>
         /// Calls every function once or more and leaves tmboa120 and tmboa100/110 filled with
         /// FILL_COUNT rows and streets.
@@ -35,7 +21,7 @@ namespace Seldevex
         public static void test_DLLcall_functionality()
         {
             Testutils.run("DLL call functionality: table functions", () => {
-                seldeVexManager tables = openTables();
+                seldeVexManager tables = Testutils.open(new seldeVexManager());
                 Testutils.check(tables.initializetest().getInitializetest() == 0, "initializetest does not return 0");
                 Testutils.check(tables.tablesize("tmboa120").getTablesize() == 0, "tmboa120 is not empty after initializetest");
                 tables.fillTabletmboa120(FILL_COUNT);
@@ -45,8 +31,7 @@ namespace Seldevex
 
                 tables.fillTabletmboa120(FILL_COUNT);
                 tables.dllupdate();
-                DataTypesManager rows = new DataTypesManager();
-                rows.initialize(Seldevex.server_comp);
+                DataTypesManager rows = Testutils.open(new DataTypesManager());
                 for (DataTypesIterator e = rows.list(1, FILL_COUNT); e.hasMoreElements(); )
                 {
                     DataTypes row = e.nextElement();
@@ -61,7 +46,7 @@ namespace Seldevex
                 tables.close();
             });
             Testutils.run("DLL call functionality: copy functions", () => {
-                FunctionManager functions = openFunctions();
+                FunctionManager functions = Testutils.open(new FunctionManager());
                 foreach (int value in new int[] { 0, -1, Int32.MaxValue, Int32.MinValue })
                 {
                     copyintreturn i = functions.copyint(value);
@@ -110,7 +95,7 @@ namespace Seldevex
                 functions.close();
             });
             Testutils.run("DLL call functionality: return in-out functions", () => {
-                FunctionManager functions = openFunctions();
+                FunctionManager functions = Testutils.open(new FunctionManager());
                 intreturninoutreturn i = functions.intreturninout(2139);
                 Testutils.check(i.get_int() == 2139 && i.getIntreturninout() == 2139, "intreturninout");
                 longreturninoutreturn l = functions.longreturninout(-23);
@@ -135,7 +120,7 @@ namespace Seldevex
                 functions.close();
             });
             Testutils.run("DLL call functionality: structures and exit", () => {
-                FunctionManager functions = openFunctions();
+                FunctionManager functions = Testutils.open(new FunctionManager());
                 arr_struct1 array = new arr_struct1();
                 for (int i = 1; i <= 3; i++)
                 {
@@ -192,7 +177,7 @@ namespace Seldevex
         {
             Testutils.run("DLL call performance: copyint calls", () => {
                 const int calls = 2000;
-                FunctionManager functions = openFunctions();
+                FunctionManager functions = Testutils.open(new FunctionManager());
                 Stopwatch watch = Stopwatch.StartNew();
                 for (int i = 0; i < calls; i++)
                     if (!Testutils.check(functions.copyint(i).getInt2() == i, "copyint " + i))
@@ -208,8 +193,7 @@ namespace Seldevex
         public static void test_DLLcall_bytes_perf()
         {
             Testutils.run("DLL call performance: copybin sizes", () => {
-                bin_xml_Manager manager = new bin_xml_Manager();
-                manager.initialize(Seldevex.server_comp);
+                bin_xml_Manager manager = Testutils.open(new bin_xml_Manager());
                 for (int size = 1; size <= 1024 * 1024; size *= 8)
                 {
                     byte[] bytes = pattern(size);

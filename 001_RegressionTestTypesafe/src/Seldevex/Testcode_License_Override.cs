@@ -26,8 +26,7 @@ namespace Seldevex
         static void testRefused(String name, Action<FunctionManager> overrideLicense)
         {
             Testutils.run(name, () => {
-                FunctionManager functions = new FunctionManager();
-                functions.initialize(Seldevex.server_comp);
+                FunctionManager functions = Testutils.open(new FunctionManager());
                 try
                 {
                     overrideLicense(functions);

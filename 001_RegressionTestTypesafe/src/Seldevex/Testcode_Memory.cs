@@ -12,10 +12,8 @@ namespace Seldevex
         public static void testMemory()
         {
             Testutils.run("Memory boundaries", () => {
-                FunctionManager functions = new FunctionManager();
-                functions.initialize(Seldevex.server_comp);
-                bin_xml_Manager binary = new bin_xml_Manager();
-                binary.initialize(Seldevex.server_comp);
+                FunctionManager functions = Testutils.open(new FunctionManager());
+                bin_xml_Manager binary = Testutils.open(new bin_xml_Manager());
                 for (int size = 1024; size <= 1024 * 1024; size *= 4)
                 {
                     Testutils.log_PrintLn("Size " + size + " bytes");

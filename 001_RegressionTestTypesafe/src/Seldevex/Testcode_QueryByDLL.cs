@@ -11,10 +11,8 @@ namespace Seldevex
         public static void test_QueryByDLL_functionality()
         {
             Testutils.run("Query by DLL: tmboa120", () => {
-                seldeVexManager tables = new seldeVexManager();
-                tables.initialize(Seldevex.server_comp);
-                DataTypesManager rows = new DataTypesManager();
-                rows.initialize(Seldevex.server_comp);
+                seldeVexManager tables = Testutils.open(new seldeVexManager());
+                DataTypesManager rows = Testutils.open(new DataTypesManager());
                 foreach (int count in new int[] { 0, 1, Testcode_Function.FILL_COUNT })
                 {
                     tables.fillTabletmboa120(count);
@@ -26,12 +24,9 @@ namespace Seldevex
                 tables.close();
             });
             Testutils.run("Query by DLL: tmboa100 and tmboa110", () => {
-                seldeVexManager tables = new seldeVexManager();
-                tables.initialize(Seldevex.server_comp);
-                StreetsManager streets = new StreetsManager();
-                streets.initialize(Seldevex.server_comp);
-                ResidentsManager residents = new ResidentsManager();
-                residents.initialize(Seldevex.server_comp);
+                seldeVexManager tables = Testutils.open(new seldeVexManager());
+                StreetsManager streets = Testutils.open(new StreetsManager());
+                ResidentsManager residents = Testutils.open(new ResidentsManager());
                 foreach (int count in new int[] { 0, 1, Testcode_Function.FILL_COUNT })
                 {
                     tables.fillTabletmboa100_110(count);

@@ -26,10 +26,8 @@ namespace Seldevex
         public static void test_DataTypes()
         {
             Testutils.run("DataTypes: add and remove", () => {
-                seldeVexManager tables = new seldeVexManager();
-                tables.initialize(Seldevex.server_comp);
-                DataTypesManager manager = new DataTypesManager();
-                manager.initialize(Seldevex.server_comp);
+                seldeVexManager tables = Testutils.open(new seldeVexManager());
+                DataTypesManager manager = Testutils.open(new DataTypesManager());
                 tables.tableclear("tmboa120");
                 for (int i = 1; i <= Testcode_Function.FILL_COUNT; i++)
                     manager.add(fillRow(i));
@@ -57,10 +55,8 @@ namespace Seldevex
         {
             Testutils.run("DataTypes performance: fill and list", () => {
                 const int rows = 1000;
-                seldeVexManager tables = new seldeVexManager();
-                tables.initialize(Seldevex.server_comp);
-                DataTypesManager manager = new DataTypesManager();
-                manager.initialize(Seldevex.server_comp);
+                seldeVexManager tables = Testutils.open(new seldeVexManager());
+                DataTypesManager manager = Testutils.open(new DataTypesManager());
                 Stopwatch watch = Stopwatch.StartNew();
                 tables.fillTabletmboa120(rows);
                 Testutils.log_PrintLn("fillTabletmboa120(" + rows + ") in " + watch.ElapsedMilliseconds + " ms");

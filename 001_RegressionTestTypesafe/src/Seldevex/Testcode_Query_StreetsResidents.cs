@@ -12,8 +12,7 @@ namespace Seldevex
     {
         static void fill()
         {
-            seldeVexManager tables = new seldeVexManager();
-            tables.initialize(Seldevex.server_comp);
+            seldeVexManager tables = Testutils.open(new seldeVexManager());
             tables.fillTabletmboa100_110(Testcode_Function.FILL_COUNT);
             tables.fillTabletmboa120(Testcode_Function.FILL_COUNT);
             tables.close();
@@ -24,10 +23,8 @@ namespace Seldevex
         {
             Testutils.run("Streets and residents: add, show, list and remove", () => {
                 fill();
-                StreetsManager streets = new StreetsManager();
-                streets.initialize(Seldevex.server_comp);
-                ResidentsManager residents = new ResidentsManager();
-                residents.initialize(Seldevex.server_comp);
+                StreetsManager streets = Testutils.open(new StreetsManager());
+                ResidentsManager residents = Testutils.open(new ResidentsManager());
                 Streets street = new Streets();
                 street.setStreetCode(100);
                 street.setStreetName("Test street");
@@ -88,10 +85,8 @@ namespace Seldevex
         {
             Testutils.run("One synchronisation on multiple managers", () => {
                 fill();
-                DataTypesManager rows = new DataTypesManager();
-                rows.initialize(Seldevex.server_comp);
-                StreetsManager streets = new StreetsManager();
-                streets.initialize(Seldevex.server_comp);
+                DataTypesManager rows = Testutils.open(new DataTypesManager());
+                StreetsManager streets = Testutils.open(new StreetsManager());
                 rows.addShow(1);
                 streets.addShow(2);
                 rows.add(Testcode_Query_DataTypes.fillRow(500));

@@ -17,6 +17,13 @@ namespace Seldevex
             Console.WriteLine(text);
         }
 
+        /// <summary>The manager, initialized on the backend component under test.</summary>
+        public static T open<T>(T manager) where T : OpenWorld.Adapter.Boi.BusinessObjectManager
+        {
+            manager.initialize(Seldevex.server_comp);
+            return manager;
+        }
+
         /// <summary>
         /// Logs an error and calls Seldevex.failure() when ok is false; returns ok.
         /// </summary>
