@@ -77,7 +77,7 @@ namespace OpenWorld.Adapter.Util
                     return value is DateTime ? value
                         : DateTime.Parse(ToText(value), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
                 case TypeCode.Boolean:
-                    return value is string b ? (b == "1" || bool.Parse(b)) : Convert.ToBoolean(value, CultureInfo.InvariantCulture);
+                    return value is string b ? (b == "1" || b != "0" && bool.Parse(b)) : Convert.ToBoolean(value, CultureInfo.InvariantCulture);
                 case TypeCode.Char:
                     if (value is string c)
                         return c.Length == 1 ? c[0] : throw new FormatException("Not one character: '" + c + "'");
