@@ -32,11 +32,13 @@ namespace Seldevex
                 tables.fillTabletmboa120(FILL_COUNT);
                 tables.dllupdate();
                 DataTypesManager rows = Testutils.open(new DataTypesManager());
-                for (DataTypesIterator e = rows.list(1, FILL_COUNT); e.hasMoreElements(); )
+                int updated = 0;
+                for (DataTypesIterator e = rows.list(1, FILL_COUNT); e.hasMoreElements(); updated++)
                 {
                     DataTypes row = e.nextElement();
                     Testutils.check(row.getLong2() == 2 * row.getLong1() + 1, "dllupdate did not add 1 to lon2 of row " + row.getLong1());
                 }
+                Testutils.check(updated == FILL_COUNT, "list after dllupdate returned " + updated + " of " + FILL_COUNT + " rows");
                 rows.close();
                 tables.fillTabletmboa120(FILL_COUNT);
                 tables.fillTabletmboa100_110(FILL_COUNT);
