@@ -23,7 +23,7 @@ public partial class copynodereturn : BusinessObject
 	/// </summary>
 	static private string _TYPE_NAME = Type.GetType("RegressionTest.Typesafe.copynodereturn").AssemblyQualifiedName;
 	/// <summary>
-	/// copynode's reply brings its OUT parameter under the node2 tag (copynodereturn.2.cs).
+	/// copynode's reply brings its OUT parameter under the node2 tag (copynodereturn.Node2.cs).
 	/// </summary>
 	static private string TAG__node = "_node";
 	static private string TAG_copynode = "copynode";
