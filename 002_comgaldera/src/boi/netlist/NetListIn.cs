@@ -34,8 +34,7 @@ namespace com.galdera.boi.netlist
 		public int sizeNetListParameter()
 		{
 			// Counts the Parameter entries in vector slot 0; zero when no parameters were added.
-			int retval = sizeVectorElements(v_NetListParameter);
-			return retval;
+			return sizeVectorElements(v_NetListParameter);
 		}
 		
 		/* ** Get an element of fixed member NetListParameter. *
@@ -45,8 +44,7 @@ namespace com.galdera.boi.netlist
 		public NetListParameter getNetListParameterAt(int index)
 		{
 			// Builds a new NetListParameter wrapper around the stored element on every call.
-			NetListParameter e = new NetListParameter(getMemberBusinessElementAt(v_NetListParameter, index));
-			return e;
+			return new NetListParameter(getMemberBusinessElementAt(v_NetListParameter, index));
 		}
 		
 		/* ** Add NetListParameter into fixed vector NetListParameter. *

@@ -33,8 +33,7 @@ namespace com.galdera.boi.netlist
 		 */
 		public int sizeFieldNameWithOld()
 		{
-			int retval = sizeVectorElements(v_FieldNameWithOld);
-			return retval;
+			return sizeVectorElements(v_FieldNameWithOld);
 		}
 		
 		/* ** Get an element of fixed member FieldNameWithOld. *
@@ -45,8 +44,7 @@ namespace com.galdera.boi.netlist
 		{
 			// The vectors here hold plain strings, so elements are read through the primitive
 			// accessors rather than the business element accessors.
-			string retval = (string) getPrimalMemberAt(System.TypeCode.String, v_FieldNameWithOld, index);
-			return retval;
+			return (string) getPrimalMemberAt(System.TypeCode.String, v_FieldNameWithOld, index);
 		}
 		
 		/* ** Add FieldNameWithOld into fixed vector FieldNameWithOld. *
@@ -107,8 +105,7 @@ namespace com.galdera.boi.netlist
 		 */
 		public int sizeFieldNameWithoutOld()
 		{
-			int retval = sizeVectorElements(v_FieldNameWithoutOld);
-			return retval;
+			return sizeVectorElements(v_FieldNameWithoutOld);
 		}
 		
 		/* ** Get an element of fixed member FieldNameWithoutOld. *
@@ -117,8 +114,7 @@ namespace com.galdera.boi.netlist
 		 */
 		public string getFieldNameWithoutOldAt(int index)
 		{
-			string retval = (string) getPrimalMemberAt(System.TypeCode.String, v_FieldNameWithoutOld, index);
-			return retval;
+			return (string) getPrimalMemberAt(System.TypeCode.String, v_FieldNameWithoutOld, index);
 		}
 		
 		/* ** Add FieldNameWithoutOld into fixed vector FieldNameWithoutOld. *

@@ -32,8 +32,7 @@ namespace com.galdera.boi.netlist
 		public string getFieldName()
 		{
 			// Returns the name of the field the From and To range applies to.
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_FieldName, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_FieldName, null, true);
 		}
 		public bool hasFieldName()
 		{
@@ -51,8 +50,7 @@ namespace com.galdera.boi.netlist
 		{
 			// From and To are held as strings, so any typed bounds have to be converted to text by
 			// the caller before they are set.
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_From, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_From, null, true);
 		}
 		public bool hasFrom()
 		{
@@ -68,8 +66,7 @@ namespace com.galdera.boi.netlist
 		 */
 		public string getTo()
 		{
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_To, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_To, null, true);
 		}
 		public bool hasTo()
 		{

@@ -27,8 +27,7 @@ namespace com.galdera.boi.netlist
         {
             // Unboxes to DateTime, so the stored value must be a boxed DateTime or the cast throws
             // InvalidCastException.
-            System.DateTime retval = (System.DateTime)getPrimalMember(System.TypeCode.DateTime, m_from, null, true);
-            return retval;
+            return (System.DateTime)getPrimalMember(System.TypeCode.DateTime, m_from, null, true);
         }
         /// <summary>
         /// DateTime cannot be null, so hasFrom is the only way to tell an unset bound from a real
@@ -48,8 +47,7 @@ namespace com.galdera.boi.netlist
 		 */
         public System.DateTime getTo()
         {
-            System.DateTime retval = (System.DateTime)getPrimalMember(System.TypeCode.DateTime, m_to, null, true);
-            return retval;
+            return (System.DateTime)getPrimalMember(System.TypeCode.DateTime, m_to, null, true);
         }
         public bool hasTo()
         {

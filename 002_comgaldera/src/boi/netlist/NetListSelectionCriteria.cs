@@ -35,8 +35,7 @@ namespace com.galdera.boi.netlist
 		{
 			// Wraps the stored child in a new NetListPeriod on each call; check hasNetListPeriod
 			// first when the child may be missing.
-			NetListPeriod retval = new NetListPeriod(getMemberElement(m_NetListPeriod));
-			return retval;
+			return new NetListPeriod(getMemberElement(m_NetListPeriod));
 		}
 		public bool hasNetListPeriod()
 		{
@@ -52,8 +51,7 @@ namespace com.galdera.boi.netlist
 		 */
 		public NetListIn getNetListIn()
 		{
-			NetListIn retval = new NetListIn(getMemberElement(m_NetListIn));
-			return retval;
+			return new NetListIn(getMemberElement(m_NetListIn));
 		}
 		public bool hasNetListIn()
 		{
@@ -69,8 +67,7 @@ namespace com.galdera.boi.netlist
 		 */
 		public NetListOut getNetListOut()
 		{
-			NetListOut retval = new NetListOut(getMemberElement(m_NetListOut));
-			return retval;
+			return new NetListOut(getMemberElement(m_NetListOut));
 		}
 		public bool hasNetListOut()
 		{

@@ -33,10 +33,9 @@ namespace com.galdera.erp.error
 		 */
 		public int getObjectID()
 		{
-			// The double cast unboxes an Int32; getPrimalMember must hand back a boxed Int32 or
+			// The cast unboxes an Int32; getPrimalMember must hand back a boxed Int32 or
 			// the cast throws InvalidCastException.
-			int retval = (int)(System.Int32) getPrimalMember(System.TypeCode.Int32, m_ObjectID, null, true);
-			return retval;
+			return (int) getPrimalMember(System.TypeCode.Int32, m_ObjectID, null, true);
 		}
 		/// <summary>
 		/// Shows whether the value has been set, which a default getter result cannot reveal.
@@ -55,8 +54,7 @@ namespace com.galdera.erp.error
 		 */
 		public int getNumberOfRow()
 		{
-			int retval = (int)(System.Int32) getPrimalMember(System.TypeCode.Int32, m_NumberOfRow, null, true);
-			return retval;
+			return (int) getPrimalMember(System.TypeCode.Int32, m_NumberOfRow, null, true);
 		}
 		public bool hasNumberOfRow()
 		{
@@ -74,8 +72,7 @@ namespace com.galdera.erp.error
 		{
 			// Path, ErrorType and Field are read the same way; Path and ErrorType have no setter
 			// in this class, so their values are only read.
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_Path, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_Path, null, true);
 		}
 		public bool hasPath()
 		{
@@ -87,8 +84,7 @@ namespace com.galdera.erp.error
 		 */
 		public string getErrorType()
 		{
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_ErrorType, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_ErrorType, null, true);
 		}
 		public bool hasErrorType()
 		{
@@ -100,8 +96,7 @@ namespace com.galdera.erp.error
 		 */
 		public string getField()
 		{
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_Field, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_Field, null, true);
 		}
 
 		public bool hasField()
@@ -118,8 +113,7 @@ namespace com.galdera.erp.error
 		 */
 		public string getErrorCode()
 		{
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_ErrorCode, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_ErrorCode, null, true);
 		}
 		public bool hasErrorCode()
 		{
@@ -135,8 +129,7 @@ namespace com.galdera.erp.error
 		 */
 		public string getErrorDescription()
 		{
-			string retval = (string) getPrimalMember(System.TypeCode.String, m_ErrorDescription, null, true);
-			return retval;
+			return (string) getPrimalMember(System.TypeCode.String, m_ErrorDescription, null, true);
 		}
 		public bool hasErrorDescription()
 		{
