@@ -48,7 +48,7 @@ namespace com.galdera.erp.text {
 			/// </summary>
 			private static int s_memberCount = 7;
 			/// <summary>
-			/// There is one vector, v_Text, so 1 is the only valid vector index.
+			/// There is one vector, v_Text, so 0 is the only valid vector index.
 			/// </summary>
 			private static int s_vectorCount = 1;
 			private static int s_typeCount = 0;
